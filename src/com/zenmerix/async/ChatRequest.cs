@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+namespace com.zenmerix.async
+{
+	[System.Serializable, ProtoContract(Name = @"ChatRequest")]
+	public class ChatRequest : IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
