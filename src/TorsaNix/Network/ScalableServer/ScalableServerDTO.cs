@@ -18,6 +18,9 @@ namespace TorsaNix.Network.ScalableServer
 {
 
   [global::ProtoBuf.ProtoContract()]
+  [global::ProtoBuf.ProtoInclude(100, typeof(LocalPlayerSeat))]
+  [global::ProtoBuf.ProtoInclude(101, typeof(DistantPlayerSeat))]
+  [global::ProtoBuf.ProtoInclude(102, typeof(RobotPlayerSeat))]
   public interface IPlayerSeat
   {
     /// <summary>
