@@ -965,8 +965,9 @@ namespace com.zenmerix.@async {
     }
     /// <summary>
     /// Field 777 stands apart from the numbered blocks. Worked example: an envelope with
-    /// request_number 5 and an empty PingRequest is five bytes long. The bytes are 08 05 for the
-    /// header field, CA 30 for key 6218 ((777 &lt;&lt; 3) | 2), and 00 for the empty body's length.
+    /// request_number 5 and a new PingRequest is seven bytes long. The bytes are 08 05 for the
+    /// header field, CA 30 for key 6218 ((777 &lt;&lt; 3) | 2), 02 for the body's length, and
+    /// 08 00 for the body, because the required timestamp is written even when it is 0.
     /// </summary>
     private PingRequest _ping_request = null;
     [global::ProtoBuf.ProtoMember(777, IsRequired = false, Name=@"ping_request", DataFormat = global::ProtoBuf.DataFormat.Default)]
